@@ -1,0 +1,19 @@
+// Small working replacement for UnityScript's runtime UnityScript.Lang, which no registry serves:
+// only the members DataEncryption.cs calls, written from those calls.
+namespace UnityScript.Lang
+{
+	public class Array
+	{
+		private readonly object[] items;
+
+		public Array(object[] items)
+		{
+			this.items = (object[])items.Clone();
+		}
+
+		public object this[int index]
+		{
+			get { return items[index]; }
+		}
+	}
+}
