@@ -58,7 +58,7 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 	[global::System.NonSerialized]
 	public static global::UnityScript.Lang.Array theme06Code = new global::UnityScript.Lang.Array(new string[20]
 	{
-		"s6", "g8", "gq", "6g", "9y", "s6", "h9", "7k", "2c", "w6",
+		"s6", "g8", "gq", "6g", "9y", "p4", "h9", "7k", "2c", "w6",
 		"gu", "sk", "3s", "qh", "5g", "82", "36", "w3", "k3", "l9"
 	});
 
@@ -133,9 +133,8 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 	private static global::UnityScript.Lang.Array GetCode(string codeName)
 	{
 		string text = codeName;
-		// "AutoCheckPoint" and "UsingTheme" share one table, and Theme10 and Theme11 have
-		// identical tables, so strings written under one name decode under the other.
-		return (text == "Money") ? moneyCode : ((text == "AutoCheckPoint" || text == "UsingTheme") ? autoCheckPointCode : ((text == "Theme02") ? theme02Code : ((text == "Theme03") ? theme03Code : ((text == "Theme04") ? theme04Code : ((text == "Theme05") ? theme05Code : ((text == "Theme06") ? theme06Code : ((text == "Theme07") ? theme07Code : ((text == "Theme08") ? theme08Code : ((text == "Theme09") ? theme09Code : ((text == "Theme10") ? theme10Code : ((text == "Theme11") ? theme11Code : null)))))))))));
+		// Theme10 and Theme11 have identical tables, so strings written under one name decode under the other.
+		return (text == "Money") ? moneyCode : ((text == "AutoCheckPoint") ? autoCheckPointCode : ((text == "UsingTheme") ? usingTheme : ((text == "Theme02") ? theme02Code : ((text == "Theme03") ? theme03Code : ((text == "Theme04") ? theme04Code : ((text == "Theme05") ? theme05Code : ((text == "Theme06") ? theme06Code : ((text == "Theme07") ? theme07Code : ((text == "Theme08") ? theme08Code : ((text == "Theme09") ? theme09Code : ((text == "Theme10") ? theme10Code : ((text == "Theme11") ? theme11Code : null))))))))))));
 	}
 
 	private static string TransformationReinforce(string str, global::UnityScript.Lang.Array codes, bool is_Encryption)
@@ -212,8 +211,7 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 			{
 				object text6 = text5.Substring(l, 2);
 				int digit = -1;
-				// The search stops at the first match. Where a table holds the same code twice
-				// within one range, it always decodes to the lower index.
+				// The search stops at the first match.
 				for (int c = 0; c < 10; c++)
 				{
 					if (RuntimeServices.EqualityOperator(text6, codes[c + 10]))
