@@ -132,9 +132,8 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 
 	private static global::UnityScript.Lang.Array GetCode(string codeName)
 	{
-		string text = codeName;
 		// Theme10 and Theme11 have identical tables, so strings written under one name decode under the other.
-		return (text == "Money") ? moneyCode : ((text == "AutoCheckPoint") ? autoCheckPointCode : ((text == "UsingTheme") ? usingTheme : ((text == "Theme02") ? theme02Code : ((text == "Theme03") ? theme03Code : ((text == "Theme04") ? theme04Code : ((text == "Theme05") ? theme05Code : ((text == "Theme06") ? theme06Code : ((text == "Theme07") ? theme07Code : ((text == "Theme08") ? theme08Code : ((text == "Theme09") ? theme09Code : ((text == "Theme10") ? theme10Code : ((text == "Theme11") ? theme11Code : null))))))))))));
+		return (codeName == "Money") ? moneyCode : ((codeName == "AutoCheckPoint") ? autoCheckPointCode : ((codeName == "UsingTheme") ? usingTheme : ((codeName == "Theme02") ? theme02Code : ((codeName == "Theme03") ? theme03Code : ((codeName == "Theme04") ? theme04Code : ((codeName == "Theme05") ? theme05Code : ((codeName == "Theme06") ? theme06Code : ((codeName == "Theme07") ? theme07Code : ((codeName == "Theme08") ? theme08Code : ((codeName == "Theme09") ? theme09Code : ((codeName == "Theme10") ? theme10Code : ((codeName == "Theme11") ? theme11Code : null))))))))))));
 	}
 
 	private static string TransformationReinforce(string str, global::UnityScript.Lang.Array codes, bool is_Encryption)
@@ -156,7 +155,7 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 					int digit = "0123456789".IndexOf(text3[i]);
 					if (digit >= 0)
 					{
-						text = RuntimeServices.op_Addition(text, (object)codes[digit + 10]);
+						text = RuntimeServices.op_Addition(text, codes[digit + 10]);
 					}
 				}
 				for (int j = 0; j < text2.Length; j++)
@@ -164,7 +163,7 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 					int digit = "0123456789".IndexOf(text2[j]);
 					if (digit >= 0)
 					{
-						text = RuntimeServices.op_Addition(text, (object)codes[digit]);
+						text = RuntimeServices.op_Addition(text, codes[digit]);
 					}
 				}
 			}
@@ -175,15 +174,15 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 					int digit = "0123456789".IndexOf(str[k]);
 					if (digit >= 0)
 					{
-						text = RuntimeServices.op_Addition(text, (object)codes[digit]);
+						text = RuntimeServices.op_Addition(text, codes[digit]);
 					}
 				}
 			}
 			// Padding goes on only after the digits are encoded: two random codes from 0-9 in
 			// front and two from 10-19 at the end. So every result is at least 10 characters long,
 			// and the same number encodes differently on each call.
-			text = text.Insert(0, RuntimeServices.op_Addition(RuntimeServices.op_Addition((object)codes[global::UnityEngine.Random.Range(0, 10)], string.Empty), (object)codes[global::UnityEngine.Random.Range(0, 10)]));
-			text = text.Insert(text.Length, RuntimeServices.op_Addition(RuntimeServices.op_Addition((object)codes[global::UnityEngine.Random.Range(10, 20)], string.Empty), (object)codes[global::UnityEngine.Random.Range(10, 20)]));
+			text = text.Insert(0, RuntimeServices.op_Addition(RuntimeServices.op_Addition(codes[global::UnityEngine.Random.Range(0, 10)], string.Empty), codes[global::UnityEngine.Random.Range(0, 10)]));
+			text = text.Insert(text.Length, RuntimeServices.op_Addition(RuntimeServices.op_Addition(codes[global::UnityEngine.Random.Range(10, 20)], string.Empty), codes[global::UnityEngine.Random.Range(10, 20)]));
 			return text;
 		}
 		// After the 4 padding characters come off each end, at least one code must remain. A
