@@ -146,21 +146,19 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 			// then codes[2], codes[3], codes[4], codes[5].
 			if (str.Length > 4)
 			{
-				string text2 = string.Empty;
-				string text3 = string.Empty;
-				text2 = str.Remove(0, str.Length - 4);
-				text3 = str.Remove(str.Length - 4);
-				for (int i = 0; i < text3.Length; i++)
+				string lowDigits = str.Remove(0, str.Length - 4);
+				string highDigits = str.Remove(str.Length - 4);
+				for (int i = 0; i < highDigits.Length; i++)
 				{
-					int digit = "0123456789".IndexOf(text3[i]);
+					int digit = "0123456789".IndexOf(highDigits[i]);
 					if (digit >= 0)
 					{
 						text = RuntimeServices.op_Addition(text, codes[digit + 10]);
 					}
 				}
-				for (int j = 0; j < text2.Length; j++)
+				for (int j = 0; j < lowDigits.Length; j++)
 				{
-					int digit = "0123456789".IndexOf(text2[j]);
+					int digit = "0123456789".IndexOf(lowDigits[j]);
 					if (digit >= 0)
 					{
 						text = RuntimeServices.op_Addition(text, codes[digit]);
@@ -200,20 +198,18 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 		// encoding split.
 		if (str.Length > 8)
 		{
-			string text4 = string.Empty;
-			string text5 = string.Empty;
-			text4 = str.Remove(0, str.Length - 8);
-			text5 = str.Remove(str.Length - 8);
+			string lowCodes = str.Remove(0, str.Length - 8);
+			string highCodes = str.Remove(str.Length - 8);
 			// The even length checked in Decode keeps every pair whole. A trailing single
 			// character would be skipped by this loop bound.
-			for (int l = 0; l <= text5.Length - 2; l += 2)
+			for (int l = 0; l <= highCodes.Length - 2; l += 2)
 			{
-				object text6 = text5.Substring(l, 2);
+				string pair = highCodes.Substring(l, 2);
 				int digit = -1;
 				// The search stops at the first match.
 				for (int c = 0; c < 10; c++)
 				{
-					if (RuntimeServices.EqualityOperator(text6, codes[c + 10]))
+					if (RuntimeServices.EqualityOperator(pair, codes[c + 10]))
 					{
 						digit = c;
 						break;
@@ -225,13 +221,13 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 				}
 				text = RuntimeServices.op_Addition(text, (object)digit.ToString());
 			}
-			for (int m = 0; m <= text4.Length - 2; m += 2)
+			for (int m = 0; m <= lowCodes.Length - 2; m += 2)
 			{
-				object text7 = text4.Substring(m, 2);
+				string pair = lowCodes.Substring(m, 2);
 				int digit = -1;
 				for (int c = 0; c < 10; c++)
 				{
-					if (RuntimeServices.EqualityOperator(text7, codes[c]))
+					if (RuntimeServices.EqualityOperator(pair, codes[c]))
 					{
 						digit = c;
 						break;
@@ -248,11 +244,11 @@ public class DataEncryption : global::UnityEngine.MonoBehaviour
 		{
 			for (int n = 0; n <= str.Length - 2; n += 2)
 			{
-				object text8 = str.Substring(n, 2);
+				string pair = str.Substring(n, 2);
 				int digit = -1;
 				for (int c = 0; c < 10; c++)
 				{
-					if (RuntimeServices.EqualityOperator(text8, codes[c]))
+					if (RuntimeServices.EqualityOperator(pair, codes[c]))
 					{
 						digit = c;
 						break;
