@@ -8,7 +8,7 @@ namespace UnityScript.Lang
 
 		public Array(object[] items)
 		{
-			this.items = (object[])items.Clone();
+			this.items = items;
 		}
 
 		public object this[int index]
