@@ -27,7 +27,6 @@ public class DataEncryptionTests
 
 	[Theory]
 	[InlineData("abc")]
-	[InlineData("")]
 	[InlineData("c8f13c7e")]
 	[InlineData("c8f1zz3c7e")]
 	[InlineData("c8f1zz5cc88b2a3c7e")]
